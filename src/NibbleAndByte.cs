@@ -152,8 +152,7 @@ public class NibbleAndByte
                 // value zero in HexValues, which decodes as the first valid character.
                 if (j == ValidCharBytes.Length - 1)
                 {
-                    // Overwritten on each miss, so the message names only the last unmatched byte.
-                    sNotFoundString = InputByteArray[i].ToString() + " ";
+                    sNotFoundString += InputByteArray[i].ToString() + " ";
                     bNotFound = true;
                 }
 
