@@ -276,10 +276,10 @@ public class NibbleAndByte
         for (i = 0; i <= InputString.Length - 1; i++)
         {
 
-            // The mask changes with position as Key + 5*i, and XOR undoes itself, so running this
-            // again with the same key restores the text. The Int16 index overflows above 32767
+            // The mask changes with position as Key + 5*i taken to one byte, and XOR undoes itself, so
+            // running this again with the same key restores the text. The Int16 index overflows above 32767
             // characters.
-            sEncryptString += Strings.Chr((Key + i * 5) ^ Strings.Asc(InputString[i]));
+            sEncryptString += Strings.Chr((byte)(Key + i * 5) ^ Strings.Asc(InputString[i]));
 			
         }
         return sEncryptString;
