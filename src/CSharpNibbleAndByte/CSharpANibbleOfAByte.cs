@@ -161,6 +161,7 @@ namespace CSharpNibbleAndByte
             {
                 // Pasting into the hidden box first lets the clipboard text be checked before
                 // anything reaches the visible box.
+                InvisibleTextbox.Text = "";
                 InvisibleTextbox.Paste();
                 bool bFoundValid = false;
                 //validate paste invisibletextbox.text against ValidCharsTextBox.Text
