@@ -84,8 +84,6 @@ namespace CSharpNibbleAndByte
                 //CHECK FOR DATA IN BYTE-NIBBLE TEXT BOX
                 if (!string.IsNullOrEmpty(ByteToNibbleTextBox.Text))
                 {
-                    // The box is overwritten below whatever the answer, so this choice has no
-                    // lasting effect.
                     if (Interaction.MsgBox("Do you want to clear the target textbox?", MsgBoxStyle.YesNo, null) == MsgBoxResult.Yes)
                     {
                         ByteToNibbleTextBox.Text = "";
@@ -102,7 +100,7 @@ namespace CSharpNibbleAndByte
                 TransformedArray = NAB.ConvertByteArrayToOriginalValues(WorkingByteArray);
                 
                 //display in text box2
-                ByteToNibbleTextBox.Text = "Redisplayed after translation=" + NAB.ConvertByteArrayToString(TransformedArray);
+                ByteToNibbleTextBox.Text = ByteToNibbleTextBox.Text + "Redisplayed after translation=" + NAB.ConvertByteArrayToString(TransformedArray);
 
             }
         }
