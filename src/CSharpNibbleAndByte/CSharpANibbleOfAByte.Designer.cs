@@ -219,6 +219,7 @@ namespace CSharpNibbleAndByte
             this.ByteToNibbleTextBox.Size = new System.Drawing.Size(272, 107);
             this.ByteToNibbleTextBox.TabIndex = 24;
             this.ByteToNibbleTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ByteToNibbleTextBox_KeyPress);
+            this.ByteToNibbleTextBox.TextChanged += new System.EventHandler(this.ByteToNibbleTextBox_TextChanged);
             // 
             // NibbleToByte
             // 

@@ -212,11 +212,13 @@ namespace CSharpNibbleAndByte
             {
                 e.Handled = true;
             }
-            // This runs before the key's own character is inserted, so the count lags by one
-            // keystroke.
-            UncompressedTextbox.Text = ByteToNibbleTextBox.Text.Length.ToString();
             CompressedSizeTextBox.Text = ""; // if text is changed need to wipe out compressed area
 
+        }
+
+        private void ByteToNibbleTextBox_TextChanged(object sender, EventArgs e)
+        {
+            UncompressedTextbox.Text = ByteToNibbleTextBox.Text.Length.ToString();
         }
 
         private void CSharpANibbleOfAByte_Load(object sender, EventArgs e)
