@@ -198,9 +198,9 @@ public class NibbleAndByte
             //Convert character at StringInput[i] to character value then integer value then byte value
             //CAB char a byte
             cTemp = Convert.ToChar(StringInput[i]);
-            // Convert.ToByte throws OverflowException for any character above code 255.
+            // Asc gives the code page byte that Chr made the character from, also for characters above code 255.
             itemp = Convert.ToInt32(StringInput[i]);
-            bResult[i] = Convert.ToByte(cTemp);
+            bResult[i] = (byte)Strings.Asc(cTemp);
         }
         return bResult;
     }

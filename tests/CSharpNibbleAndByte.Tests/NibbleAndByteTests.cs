@@ -17,6 +17,15 @@ public class NibbleAndByteTests
     }
 
     [Fact]
+    public void EncryptedTextConvertsToTheBytesItWasMadeFrom()
+    {
+        NibbleAndByte NAB = new NibbleAndByte();
+        // With key a, '!' XORs to 0x83, which Chr shows as a character above code 255.
+        byte[] Bytes = NAB.ConvertStringToByteArray(NAB.EncryptDecryptString(NibbleAndByte.ValidCompressChars, "a"));
+        Assert.Equal(0x83, Bytes[13]);
+    }
+
+    [Fact]
     public void EmptyInputPacksToNothing()
     {
         Assert.Empty(new NibbleAndByte().ConvertByteArrayToNibbleArray(new byte[0]));
