@@ -47,8 +47,6 @@ public class NibbleAndByte
     //CONVERT USER INPUT ARRAY TO NIBBLES  *
     public byte[] ConvertByteArrayToNibbleArray(byte[] ByteArray)
     {
-        int iNibbleTotal = 0;
-        int iByteTotal = 0;
         int iNewByteLength = 0;
 
         if (ByteArray.Length > 0)
@@ -58,20 +56,13 @@ public class NibbleAndByte
             {
                 // Even length: one zero pad nibble plus the end marker keeps the nibble count
                 // even. For example, 4 characters give 6 nibbles and 3 bytes.
-                iNibbleTotal = ByteArray.Length - 1;
                 iNewByteLength = ByteArray.Length + 1;
-                iByteTotal = iNibbleTotal / 2;
-                iByteTotal++;
             }
             else
             {
                 // Odd length: the end marker alone completes the last pair. For example, 3
-                // characters give 4 nibbles and 2 bytes. iNibbleTotal and iByteTotal are not read
-                // after this.
-                iNibbleTotal = ByteArray.Length + 1;
+                // characters give 4 nibbles and 2 bytes.
                 iNewByteLength = ByteArray.Length;
-                iByteTotal = iNibbleTotal / 2;
-                iByteTotal++;
             }
 
             // The buffer has room for the data plus the padding and marker nibbles set below,
@@ -191,16 +182,12 @@ public class NibbleAndByte
     public byte[] ConvertStringToByteArray(string StringInput)
     {
         byte[] bResult = new byte[StringInput.Length];
-        int itemp = 0;
-        char cTemp;
         for (int i = 0; i <= StringInput.Length - 1; i++)
         {
             //Convert character at StringInput[i] to character value then integer value then byte value
             //CAB char a byte
-            cTemp = Convert.ToChar(StringInput[i]);
             // Asc gives the code page byte that Chr made the character from, also for characters above code 255.
-            itemp = Convert.ToInt32(StringInput[i]);
-            bResult[i] = (byte)Strings.Asc(cTemp);
+            bResult[i] = (byte)Strings.Asc(StringInput[i]);
         }
         return bResult;
     }
@@ -211,12 +198,10 @@ public class NibbleAndByte
     private byte PackBytesToNibbles(byte FirstByte, byte SecondByte)
     {
         byte pNibbles = 0;
-        byte bFirst = FirstByte;
-        byte bSecond = SecondByte;
 
         // The first value goes into the low nibble and the second into the high nibble. Both
         // inputs must be below 16, or their high bits overlap. For example, 3 and 13 pack to 0xD3.
-        pNibbles = (byte)(bFirst | (bSecond << 4));
+        pNibbles = (byte)(FirstByte | (SecondByte << 4));
         return pNibbles;
     }
 
