@@ -111,7 +111,7 @@ public class NibbleAndByte
         {
             // Each byte becomes the character with that code, so packed bytes show as arbitrary
             // characters in the text box.
-            sb.Append(Convert.ToString(Strings.Chr(ByteArray[i])));
+            sb.Append(Strings.Chr(ByteArray[i]));
         }
 
         sResult = sb.ToString();

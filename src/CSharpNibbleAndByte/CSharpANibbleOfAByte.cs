@@ -163,10 +163,10 @@ namespace CSharpNibbleAndByte
                 InvisibleTextbox.Paste();
                 bool bFoundValid = false;
                 //validate paste invisibletextbox.text against ValidCharsTextBox.Text
-                for (int i = 0; i <= InvisibleTextbox.Text.ToString().Length - 1; i++)
+                for (int i = 0; i <= InvisibleTextbox.Text.Length - 1; i++)
                 {
                     bFoundValid = false;
-                    for (int j = 0; j <= ValidCharsTextBox.Text.ToString().Length - 1; j++)
+                    for (int j = 0; j <= ValidCharsTextBox.Text.Length - 1; j++)
                     {
                         if (InvisibleTextbox.Text[i] == ValidCharsTextBox.Text[j])
                         {
